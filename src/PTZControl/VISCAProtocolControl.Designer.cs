@@ -805,6 +805,7 @@ namespace PTZControl
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CYROVIO VISCA Protocol Control";
             this.Load += new System.EventHandler(this.Form_Main_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_Main_FormClosing);
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
