@@ -439,6 +439,7 @@ namespace PTZControl
             this.cmboxTiltSpeed.Name = "cmboxTiltSpeed";
             this.cmboxTiltSpeed.Size = new System.Drawing.Size(71, 23);
             this.cmboxTiltSpeed.TabIndex = 13;
+            this.cmboxTiltSpeed.SelectedIndexChanged += new System.EventHandler(this.cmboxPanSpeed_SelectedIndexChanged);
             // 
             // cmboxFocusSpeed
             // 

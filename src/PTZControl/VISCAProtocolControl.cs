@@ -24,6 +24,7 @@ namespace PTZControl
 
         bool isConnection;  //是否连接
         bool isBacklightOn;//是否背光补偿
+        bool isLooping;  //是否循环发送
 
         public VISCAProtocolControl()
         {
@@ -81,7 +82,8 @@ namespace PTZControl
         private void connectBtn_Click(object sender, EventArgs e)
         {
             // The controls are disabled first, so they stay disabled if the disconnect happens or
-            // the connect fails. A bad port string throws here and is swallowed.
+            // the connect fails. A bad port string throws here, and the error is shown in a
+            // message box, as ConnectToCamera does for the IP.
             ChangeUIStatus(false);
             if ((tcpClient.Client != null) && (tcpClient.Connected))
             {
@@ -111,8 +113,9 @@ namespace PTZControl
                         ChangeUIStatus(true);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
@@ -430,8 +433,9 @@ namespace PTZControl
         {
             try
             {
-                // Any previous client is replaced without being closed here. An IP string that
-                // fails to parse throws, and the error is shown in the message box.
+                // Any previous client is closed and replaced. An IP string that fails to parse
+                // throws, and the error is shown in the message box.
+                tcpClient.Close();
                 tcpClient = new TcpClient();
 
                 tcpClient.Connect(IPAddress.Parse(ip), port);
@@ -459,8 +463,8 @@ namespace PTZControl
         {
             try
             {
-                // Runs until the socket disconnects or Receive throws. A zero-length read from a
-                // closed peer also makes Connected false.
+                // Runs until the socket disconnects, Receive throws, or a zero-length read shows
+                // that the camera closed the connection.
                 while ((tcpClient.Client != null) && (tcpClient.Connected))
                 {
                     try
@@ -469,8 +473,7 @@ namespace PTZControl
                         // A single Receive can return part of a reply or several replies together.
                         // Each chunk is shown as one line.
                         int rlength = tcpClient.Client.Receive(buffer);
-                        // Chunks shorter than 4 bytes are dropped and never displayed.
-                        if (rlength >= 4)
+                        if (rlength > 0)
                         {
                             string message = Helper.ToHexString(buffer, rlength);
                             // The text box belongs to the UI thread, so the append is marshalled
@@ -481,6 +484,10 @@ namespace PTZControl
                                 txtRecv.Text += message + "\r\n";
                                 txtRecv.SelectionStart = txtRecv.Text.Length;
                             }));
+                        }
+                        else
+                        {
+                            break;
                         }
                     }
                     catch
@@ -549,7 +556,7 @@ namespace PTZControl
         private void cmboxPanSpeed_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Pan and tilt are always rebuilt together, so both speeds are read here. The tilt
-            // combo box has no handler, so a tilt change takes effect on the next pan change.
+            // combo box shares this handler.
             SetPanTileCommands(cmboxPanSpeed.SelectedIndex + 1, cmboxTiltSpeed.SelectedIndex + 1);
         }
 
@@ -616,21 +623,34 @@ namespace PTZControl
             if (string.IsNullOrWhiteSpace(txtHexText.Text.Trim())) return;
             if (chkLoop.Checked)
             {
-                // The loop runs on a pool thread until Loop is unchecked. Each Send click while
-                // Loop is checked starts one more such loop.
+                // The loop runs on a pool thread until Loop is unchecked. A Send click while a
+                // loop runs starts no other one.
+                if (isLooping) return;
+                isLooping = true;
                 ThreadPool.QueueUserWorkItem((param) =>
                 {
-                    // Reads the check box and text boxes from a non-UI thread. The hex text is
-                    // re-read every pass, so edits apply to the next send.
-                    while (chkLoop.Checked)
+                    try
                     {
-                        SendCommandToCamera(Helper.HexStringToToHexByte(txtHexText.Text.Trim()));
-                        int delay = 1000;
-                        // TryParse writes 0 on failure, so an empty or invalid delay gives no
-                        // pause between sends rather than the initial 1000.
-                        int.TryParse(txtDelay.Text, out delay);
-                        Thread.Sleep(delay);
+                        // The check box and text boxes belong to the UI thread, so they are read
+                        // through Invoke. The hex text is re-read every pass, so edits apply to
+                        // the next send.
+                        while ((bool)Invoke(new Func<bool>(() => chkLoop.Checked)))
+                        {
+                            SendCommandToCamera(Helper.HexStringToToHexByte((string)Invoke(new Func<string>(() => txtHexText.Text.Trim()))));
+                            int delay = 1000;
+                            // An empty, invalid or negative delay keeps the initial 1000.
+                            if (!int.TryParse((string)Invoke(new Func<string>(() => txtDelay.Text)), out delay) || delay < 0)
+                            {
+                                delay = 1000;
+                            }
+                            Thread.Sleep(delay);
+                        }
                     }
+                    catch
+                    {
+                        // A closed form, or hex text that no longer parses, ends the loop.
+                    }
+                    isLooping = false;
                 });
             }
             else

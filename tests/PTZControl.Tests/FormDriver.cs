@@ -63,6 +63,15 @@ namespace PTZControl.Tests
             }
         }
 
+        /// <summary>
+        /// Pumps the message loop for the given time.
+        /// </summary>
+        public static void Pump(int milliseconds)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            WaitFor(() => watch.ElapsedMilliseconds >= milliseconds);
+        }
+
         public void Dispose()
         {
             Form.Close();

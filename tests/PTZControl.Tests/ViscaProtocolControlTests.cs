@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -33,7 +34,8 @@ namespace PTZControl.Tests
         }
 
         /// <summary>
-        /// The next packet the camera receives, up to and including FF, as hex.
+        /// The next packet the camera receives, up to and including FF, as hex. The message loop
+        /// runs while it waits, as the form's loop reads its controls through it.
         /// </summary>
         string Next()
         {
@@ -41,6 +43,7 @@ namespace PTZControl.Tests
             byte[] one = new byte[1];
             while (packet.Count == 0 || packet.Last() != 0xFF)
             {
+                FormDriver.WaitFor(() => camera.Available > 0);
                 Assert.Equal(1, camera.Receive(one));
                 packet.Add(one[0]);
             }
@@ -78,7 +81,7 @@ namespace PTZControl.Tests
         public void PortThatIsNotANumberLeavesTheFormDisconnected()
         {
             driver.Find<TextBox>("textBox_Port").Text = "port";
-            driver.Click("button_Connect");
+            ClickOpeningDialog("button_Connect", dialog => dialog.Close());
             Assert.Equal("Connect", driver.Find<Button>("button_Connect").Text);
             Assert.False(driver.Find<TabControl>("tabControl1").Enabled);
             Assert.False(listener.Pending());
@@ -106,7 +109,6 @@ namespace PTZControl.Tests
         public void PanTiltSpeedsAboveTwentyAreSentAsTwenty()
         {
             Connect();
-            // The tilt combo has no handler of its own: its speed is taken on the next pan change.
             driver.Find<ComboBox>("cmboxTiltSpeed").SelectedIndex = 23;
             driver.Find<ComboBox>("cmboxPanSpeed").SelectedIndex = 23;
             Hold("button_Left", "81 01 06 01 14 14 01 03 FF", "81 01 06 01 14 14 03 03 FF");
@@ -169,25 +171,36 @@ namespace PTZControl.Tests
         }
 
         /// <summary>
-        /// Clicks a preset button in the dialog that the button opens, once the dialog is up.
+        /// Clicks the button and works the dialog that it opens, once the dialog is up.
         /// </summary>
-        void ChooseInPresetDialog(string button, string preset, string title)
+        void ClickOpeningDialog(string button, Action<Form> work)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
-                FormPreset dialog = Application.OpenForms.OfType<FormPreset>().FirstOrDefault();
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form != driver.Form);
                 if (dialog != null)
                 {
                     timer.Stop();
-                    Assert.Equal(title, dialog.Text);
-                    dialog.Controls.Find("flowLayoutPanelPresets", true)[0].Controls
-                        .Cast<Button>().Single(b => b.Text == preset).PerformClick();
+                    work(dialog);
                 }
             };
             timer.Start();
             driver.Click(button);
             timer.Dispose();
+        }
+
+        /// <summary>
+        /// Clicks a preset button in the dialog that the button opens.
+        /// </summary>
+        void ChooseInPresetDialog(string button, string preset, string title)
+        {
+            ClickOpeningDialog(button, dialog =>
+            {
+                Assert.Equal(title, dialog.Text);
+                dialog.Controls.Find("flowLayoutPanelPresets", true)[0].Controls
+                    .Cast<Button>().Single(b => b.Text == preset).PerformClick();
+            });
         }
 
         [Fact]
@@ -204,7 +217,7 @@ namespace PTZControl.Tests
         }
 
         [Fact]
-        public void ManualHexIsSentAndRepliesOfFourBytesOrMoreAreShown()
+        public void ManualHexIsSentAndRepliesAreShown()
         {
             Connect();
             driver.Find<TabControl>("tabControl1").SelectedIndex = 1;
@@ -220,8 +233,15 @@ namespace PTZControl.Tests
             Thread.Sleep(300);
             camera.Send(new byte[] { 0x90, 0x41, 0xFF, 0x90, 0x51, 0xFF });
             TextBox received = driver.Find<TextBox>("txtRecv");
-            FormDriver.WaitFor(() => received.Text != "");
-            Assert.Equal("90 41 FF 90 51 FF\r\n", received.Text);
+            FormDriver.WaitFor(() => received.Text.Length > 10);
+            Assert.Equal("90 41 FF\r\n90 41 FF 90 51 FF\r\n", received.Text);
+
+            // The camera closes the connection: the reader thread ends instead of spinning.
+            camera.Close();
+            Thread.Sleep(200);
+            TimeSpan busy = Process.GetCurrentProcess().TotalProcessorTime;
+            Thread.Sleep(500);
+            Assert.True(Process.GetCurrentProcess().TotalProcessorTime - busy < TimeSpan.FromMilliseconds(250));
         }
 
         [Fact]
@@ -240,10 +260,19 @@ namespace PTZControl.Tests
             }
 
             loop.Checked = false;
-            Thread.Sleep(200);
+            FormDriver.Pump(200);
             camera.Receive(new byte[camera.Available]);
-            Thread.Sleep(200);
+            FormDriver.Pump(200);
             Assert.Equal(0, camera.Available);
+
+            // An empty delay keeps the initial 1000 ms instead of sending without a pause.
+            driver.Find<TextBox>("txtDelay").Text = "";
+            loop.Checked = true;
+            driver.Click("btnSend");
+            Assert.Equal("81 01 06 04 FF", Next());
+            FormDriver.Pump(300);
+            Assert.Equal(0, camera.Available);
+            loop.Checked = false;
         }
 
         public void Dispose()
