@@ -91,6 +91,11 @@ namespace Bosch.Samples.PtzControl
             axCameo1.Dock = System.Windows.Forms.DockStyle.Fill;
             axCameo1.BackColor = Color.Black;
 
+            // the previous video control is disposed, which ends its live stream
+            foreach (Control control in this.panelMain.Controls.Cast<Control>().ToArray())
+            {
+                control.Dispose();
+            }
             this.panelMain.Controls.Clear();
             this.panelMain.Controls.Add(axCameo1);
 
@@ -115,6 +120,8 @@ namespace Bosch.Samples.PtzControl
         {
             try
             {
+                // only the models of the current video input are listed
+                comboBoxModel.Items.Clear();
                 foreach (var model in videoInput.CameraController.ModelNames)
                 {
                     comboBoxModel.Items.Add(model);
