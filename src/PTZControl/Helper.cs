@@ -8,7 +8,7 @@ namespace PTZControl
         /// <summary>
         /// 十六进制字符串转字节数组，空白字符被忽略，每两个十六进制数字为一个字节
         /// </summary>
-        public static byte[] HexStringToToHexByte(string hexString)
+        public static byte[] HexStringToBytes(string hexString)
         {
             hexString = new string(hexString.Where(c => !char.IsWhiteSpace(c)).ToArray());
             byte[] bytes = new byte[hexString.Length / 2];
@@ -17,11 +17,6 @@ namespace PTZControl
                 bytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
             }
             return bytes;
-        }
-
-        public static byte[] HexStringToBytes(string hexString)
-        {
-            return HexStringToToHexByte(hexString);
         }
 
         /// <summary>

@@ -636,7 +636,7 @@ namespace PTZControl
                         // the next send.
                         while ((bool)Invoke(new Func<bool>(() => chkLoop.Checked)))
                         {
-                            SendCommandToCamera(Helper.HexStringToToHexByte((string)Invoke(new Func<string>(() => txtHexText.Text.Trim()))));
+                            SendCommandToCamera(Helper.HexStringToBytes((string)Invoke(new Func<string>(() => txtHexText.Text.Trim()))));
                             int delay = 1000;
                             // An empty, invalid or negative delay keeps the initial 1000.
                             if (!int.TryParse((string)Invoke(new Func<string>(() => txtDelay.Text)), out delay) || delay < 0)
@@ -655,7 +655,7 @@ namespace PTZControl
             }
             else
             {
-                SendCommandToCamera(Helper.HexStringToToHexByte(txtHexText.Text.Trim()));
+                SendCommandToCamera(Helper.HexStringToBytes(txtHexText.Text.Trim()));
             }
         }
 
