@@ -29,7 +29,7 @@ namespace PTZControl
         public VISCAProtocolControl()
         {
             InitializeComponent();
-            // Pan, tilt and call speeds offer the values 1 to 24. SetPanTileCommands sends any
+            // Pan, tilt and call speeds offer the values 1 to 24. SetPanTiltCommands sends any
             // value above 20 as 20.
             for (int i = 0; i < 24; i++)
             {
@@ -303,7 +303,7 @@ namespace PTZControl
             #endregion
 
             //设置默认的控制速度
-            SetPanTileCommands(cmboxPanSpeed.SelectedIndex + 1, cmboxTiltSpeed.SelectedIndex + 1);
+            SetPanTiltCommands(cmboxPanSpeed.SelectedIndex + 1, cmboxTiltSpeed.SelectedIndex + 1);
 
             // These must run after the fixed entries above so that the variable zoom and focus
             // packets replace any fixed ones for the same keys.
@@ -315,7 +315,7 @@ namespace PTZControl
         /// <summary>
         /// 根据Pan和Tilt速度设置PTZViscaCommandDict
         /// </summary>
-        private void SetPanTileCommands(int panSpeed, int tileSpeed)
+        private void SetPanTiltCommands(int panSpeed, int tiltSpeed)
         {
             // Both speeds are clamped to the range 1 to 20 before being written as single bytes.
             // For example, a pan index of 23 gives 24, which is sent as 20.
@@ -327,26 +327,26 @@ namespace PTZControl
             {
                 panSpeed = 1;
             }
-            if (tileSpeed > 20)
+            if (tiltSpeed > 20)
             {
-                tileSpeed = 20;
+                tiltSpeed = 20;
             }
-            if (tileSpeed < 1)
+            if (tiltSpeed < 1)
             {
-                tileSpeed = 1;
+                tiltSpeed = 1;
             }
             // Packet layout: header, pan speed, tilt speed, then a pan byte and a tilt byte. For
             // pan, 01 is left, 02 is right and 03 is none. For tilt, 01 is up, 02 is down and 03
             // is none.
-            PTZViscaCommandDict[PTZCommand.Up] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tileSpeed), 0x03, 0x01, 0xFF };
-            PTZViscaCommandDict[PTZCommand.Down] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tileSpeed), 0x03, 0x02, 0xFF };
-            PTZViscaCommandDict[PTZCommand.Left] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tileSpeed), 0x01, 0x03, 0xFF };
-            PTZViscaCommandDict[PTZCommand.Right] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tileSpeed), 0x02, 0x03, 0xFF };
-            PTZViscaCommandDict[PTZCommand.Stop] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tileSpeed), 0x03, 0x03, 0xFF };
-            PTZViscaCommandDict[PTZCommand.Upleft] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tileSpeed), 0x01, 0x01, 0xFF };
-            PTZViscaCommandDict[PTZCommand.Upright] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tileSpeed), 0x02, 0x01, 0xFF };
-            PTZViscaCommandDict[PTZCommand.DownLeft] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tileSpeed), 0x01, 0x02, 0xFF };
-            PTZViscaCommandDict[PTZCommand.DownRight] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tileSpeed), 0x02, 0x02, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Up] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x03, 0x01, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Down] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x03, 0x02, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Left] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x01, 0x03, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Right] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x02, 0x03, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Stop] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x03, 0x03, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Upleft] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x01, 0x01, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Upright] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x02, 0x01, 0xFF };
+            PTZViscaCommandDict[PTZCommand.DownLeft] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x01, 0x02, 0xFF };
+            PTZViscaCommandDict[PTZCommand.DownRight] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x02, 0x02, 0xFF };
         }
 
 
@@ -557,7 +557,7 @@ namespace PTZControl
         {
             // Pan and tilt are always rebuilt together, so both speeds are read here. The tilt
             // combo box shares this handler.
-            SetPanTileCommands(cmboxPanSpeed.SelectedIndex + 1, cmboxTiltSpeed.SelectedIndex + 1);
+            SetPanTiltCommands(cmboxPanSpeed.SelectedIndex + 1, cmboxTiltSpeed.SelectedIndex + 1);
         }
 
         private void cmboxFocusSpeed_SelectedIndexChanged(object sender, EventArgs e)
