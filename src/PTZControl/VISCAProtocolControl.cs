@@ -338,15 +338,15 @@ namespace PTZControl
             // Packet layout: header, pan speed, tilt speed, then a pan byte and a tilt byte. For
             // pan, 01 is left, 02 is right and 03 is none. For tilt, 01 is up, 02 is down and 03
             // is none.
-            PTZViscaCommandDict[PTZCommand.Up] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x03, 0x01, 0xFF };
-            PTZViscaCommandDict[PTZCommand.Down] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x03, 0x02, 0xFF };
-            PTZViscaCommandDict[PTZCommand.Left] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x01, 0x03, 0xFF };
-            PTZViscaCommandDict[PTZCommand.Right] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x02, 0x03, 0xFF };
-            PTZViscaCommandDict[PTZCommand.Stop] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x03, 0x03, 0xFF };
-            PTZViscaCommandDict[PTZCommand.Upleft] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x01, 0x01, 0xFF };
-            PTZViscaCommandDict[PTZCommand.Upright] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x02, 0x01, 0xFF };
-            PTZViscaCommandDict[PTZCommand.DownLeft] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x01, 0x02, 0xFF };
-            PTZViscaCommandDict[PTZCommand.DownRight] = new byte[] { (byte)0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x02, 0x02, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Up] = new byte[] { 0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x03, 0x01, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Down] = new byte[] { 0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x03, 0x02, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Left] = new byte[] { 0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x01, 0x03, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Right] = new byte[] { 0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x02, 0x03, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Stop] = new byte[] { 0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x03, 0x03, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Upleft] = new byte[] { 0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x01, 0x01, 0xFF };
+            PTZViscaCommandDict[PTZCommand.Upright] = new byte[] { 0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x02, 0x01, 0xFF };
+            PTZViscaCommandDict[PTZCommand.DownLeft] = new byte[] { 0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x01, 0x02, 0xFF };
+            PTZViscaCommandDict[PTZCommand.DownRight] = new byte[] { 0x81, 0x01, 0x06, 0x01, Convert.ToByte(panSpeed), Convert.ToByte(tiltSpeed), 0x02, 0x02, 0xFF };
         }
 
 
@@ -368,8 +368,8 @@ namespace PTZControl
 
             // The digit is appended to "2" or "3" and parsed as hex. For example, speed 5 gives
             // "25", which becomes 0x25 (tele), and "35", which becomes 0x35 (wide).
-            PTZViscaCommandDict[PTZCommand.ZoomTeleVariable] = new byte[] { (byte)0x81, 0x01, 0x04, 0x07, Convert.ToByte("2" + speed, 16), 0xFF };
-            PTZViscaCommandDict[PTZCommand.ZoomWideVariable] = new byte[] { (byte)0x81, 0x01, 0x04, 0x07, Convert.ToByte("3" + speed, 16), 0xFF };
+            PTZViscaCommandDict[PTZCommand.ZoomTeleVariable] = new byte[] { 0x81, 0x01, 0x04, 0x07, Convert.ToByte("2" + speed, 16), 0xFF };
+            PTZViscaCommandDict[PTZCommand.ZoomWideVariable] = new byte[] { 0x81, 0x01, 0x04, 0x07, Convert.ToByte("3" + speed, 16), 0xFF };
         }
 
 
@@ -385,8 +385,8 @@ namespace PTZControl
             }
 
             // Same nibble scheme as zoom: speed 3 gives 0x23 for far and 0x33 for near.
-            PTZViscaCommandDict[PTZCommand.FocusFar] = new byte[] { (byte)0x81, 0x01, 0x04, 0x08, Convert.ToByte("2" + speed, 16), 0xFF };
-            PTZViscaCommandDict[PTZCommand.FocusNear] = new byte[] { (byte)0x81, 0x01, 0x04, 0x08, Convert.ToByte("3" + speed, 16), 0xFF };
+            PTZViscaCommandDict[PTZCommand.FocusFar] = new byte[] { 0x81, 0x01, 0x04, 0x08, Convert.ToByte("2" + speed, 16), 0xFF };
+            PTZViscaCommandDict[PTZCommand.FocusNear] = new byte[] { 0x81, 0x01, 0x04, 0x08, Convert.ToByte("3" + speed, 16), 0xFF };
         }
 
 
@@ -398,19 +398,19 @@ namespace PTZControl
         {
             // Convert.ToByte throws for values outside 0 to 255. The preset combo box only
             // supplies 0 to 127.
-            byte[] cmd = new byte[] { (byte)0x81, 0x01, 0x04, 0x3F, 0x01, Convert.ToByte(preset), 0xFF };
+            byte[] cmd = new byte[] { 0x81, 0x01, 0x04, 0x3F, 0x01, Convert.ToByte(preset), 0xFF };
             SendCommandToCamera(cmd);
         }
 
         public void CallPreset(int preset)
         {
-            byte[] cmd = new byte[] { (byte)0x81, 0x01, 0x04, 0x3F, 0x02, Convert.ToByte(preset), 0xFF };
+            byte[] cmd = new byte[] { 0x81, 0x01, 0x04, 0x3F, 0x02, Convert.ToByte(preset), 0xFF };
             SendCommandToCamera(cmd);
         }
 
         public void ResetPreset(int preset)
         {
-            byte[] cmd = new byte[] { (byte)0x81, 0x01, 0x04, 0x3F, 0x00, Convert.ToByte(preset), 0xFF };
+            byte[] cmd = new byte[] { 0x81, 0x01, 0x04, 0x3F, 0x00, Convert.ToByte(preset), 0xFF };
             SendCommandToCamera(cmd);
         }
 
@@ -421,7 +421,7 @@ namespace PTZControl
         {
             // Each of p, q, r and s must fit in a byte, or Convert.ToByte throws before anything
             // is stored.
-            PTZViscaCommandDict[PTZCommand.ZoomDirect] = new byte[] { (byte)0x81, 0x01, 0x04, 0x47, Convert.ToByte(p), Convert.ToByte(q), Convert.ToByte(r), Convert.ToByte(s), 0xFF };
+            PTZViscaCommandDict[PTZCommand.ZoomDirect] = new byte[] { 0x81, 0x01, 0x04, 0x47, Convert.ToByte(p), Convert.ToByte(q), Convert.ToByte(r), Convert.ToByte(s), 0xFF };
         }
 
         #region 网络操作
