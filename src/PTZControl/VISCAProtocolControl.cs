@@ -295,9 +295,7 @@ namespace PTZControl
             PTZViscaCommandDict[PTZCommand.MotionSyncOff] = new byte[] { 0x81, 0x0A, 0x11, 0x13, 0x03, 0xFF };
 
             PTZViscaCommandDict[PTZCommand.PowerOn] = new byte[] { 0x81, 0x01, 0x04, 0x00, 0x02, 0xFF };
-            PTZViscaCommandDict[PTZCommand.PowerOff] = new byte[] { 0x81, 0x01, 0x04, 0x00, 0x03, 0xFF
-
-};
+            PTZViscaCommandDict[PTZCommand.PowerOff] = new byte[] { 0x81, 0x01, 0x04, 0x00, 0x03, 0xFF };
 
 
             #endregion
