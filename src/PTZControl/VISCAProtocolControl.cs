@@ -251,7 +251,7 @@ namespace PTZControl
         }
 
 
-        private void button3_Click_1(object sender, EventArgs e)
+        private void btnZoomPositionInquiry_Click(object sender, EventArgs e)
         {
             // A fixed raw packet parsed from hex text. Its leading space is passed to the helper
             // as written.
