@@ -62,10 +62,10 @@ namespace Bosch.Samples.PtzControl
             this.maxPanAbs = maxPan;
             this.maxTiltAbs = maxTilt;
 
-            UpdateMinMaxDescrition();
+            UpdateMinMaxDescription();
         }
 
-        private void UpdateMinMaxDescrition()
+        private void UpdateMinMaxDescription()
         {
             if (radioButtonMode2.Checked)
             {
@@ -111,7 +111,7 @@ namespace Bosch.Samples.PtzControl
 
         private void radioButtonMode_CheckedChanged(object sender, EventArgs e)
         {
-            this.UpdateMinMaxDescrition();
+            this.UpdateMinMaxDescription();
         }
 
 
