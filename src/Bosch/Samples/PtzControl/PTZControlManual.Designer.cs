@@ -78,8 +78,8 @@ namespace Bosch.Samples.PtzControl
             }
             else
             {
-                labelPanDesc.Text = $"{-100} .. {100}";
-                labelTiltDesc.Text = $"{-100} .. {100}";
+                labelPanDesc.Text = "-100 .. 100";
+                labelTiltDesc.Text = "-100 .. 100";
                 numericUpDownPan.Minimum = -100;
                 numericUpDownPan.Maximum = 100;
                 numericUpDownTilt.Minimum = -100;
