@@ -69,7 +69,7 @@ namespace Bosch.Samples.PtzControl
             {
                 return ((videoInput != null)
                     && (videoInput.CameraController != null)
-                    && (videoInput.CameraController.IsControllable != false));
+                    && videoInput.CameraController.IsControllable);
             }
         }
 
